@@ -9,6 +9,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
 {
     //------------------------------------------------------------------------
     #region EditorTokenStyleClass
+    [ComImport]
+    [Guid("7CD30D43-B8CD-40D1-A192-5319E2AE0B3A")]
+    [CoClass(typeof(EditorTokenStyleClass))]
+    public interface EditorTokenStyle : IPiTokenStyle
+    {
+    }
+
     [Guid("8D79BCF9-C8DB-43EC-A692-A8DC1F94E3BD")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
@@ -84,6 +91,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
     #endregion 
 
     #region EditorTokenStylesClass
+    [ComImport]
+    [Guid("8021E7B1-7BCB-403F-8B1A-3E7212073AB5")]
+    [CoClass(typeof(EditorTokenStylesClass))]
+    public interface EditorTokenStyles : IPiTokenStyles
+    {
+    }
+
     /// <summary>
     /// The class implements IEnumerable so the interop layer can expose the DISPID_NEWENUM member
     /// below.
@@ -122,6 +136,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
     #endregion
 
     #region FoldingClass
+    [ComImport]
+    [Guid("06BF9298-D096-4EF2-9426-ABB3AAC4E05A")]
+    [CoClass(typeof(FoldingClass))]
+    public interface Folding : IPiFolding
+    {
+    }
+
     /// <summary>
     /// Enabled switches folding on and off; Type picks the FoldingType used.
     /// </summary>
@@ -159,6 +180,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
     #endregion
 
     #region FoldmarksClass
+    [ComImport]
+    [Guid("1BB57318-5590-4DEB-AF74-E6059E7E1B8B")]
+    [CoClass(typeof(FoldmarksClass))]
+    public interface Foldmarks : IPiFoldmarks
+    {
+    }
+
     [Guid("832326D3-AAF8-4B74-A214-36C0321BDDFF")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
@@ -200,6 +228,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
     #endregion
 
     #region LineWrappingClass
+    [ComImport]
+    [Guid("E486CDBA-E8B0-4E24-9A79-F3E6CF6431D6")]
+    [CoClass(typeof(LineWrappingClass))]
+    public interface LineWrapping : IPiLineWrapping
+    {
+    }
+
     [Guid("5F93BB16-1BB6-4405-98E0-3F5C6C1CEE8F")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
@@ -267,6 +302,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
     #endregion
 
     #region RightEdgeClass
+    [ComImport]
+    [Guid("308DE61B-50C1-4494-8F55-CAFCB85BE7F4")]
+    [CoClass(typeof(RightEdgeClass))]
+    public interface RightEdge : IPiRightEdge
+    {
+    }
+
     [Guid("D64CD74E-6D94-4437-A999-F73E71278859")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
@@ -318,6 +360,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
     #endregion
 
     #region SelectionClass
+    [ComImport]
+    [Guid("893A90AE-3F97-4DB8-A1E9-A727E2188179")]
+    [CoClass(typeof(SelectionClass))]
+    public interface Selection : IPiSelection
+    {
+    }
+
     [Guid("E46F75DD-1AA2-48C3-B550-DC39450FB12B")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
@@ -461,6 +510,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
     #endregion
 
     #region ZoomClass
+    [ComImport]
+    [Guid("91D5C255-6BBB-404A-8CBD-084F8CD9C624")]
+    [CoClass(typeof(ZoomClass))]
+    public interface Zoom : IPiZoom
+    {
+    }
+
     [Guid("431ACC43-F266-42C7-AEAD-3E0D1621425E")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
@@ -585,6 +641,106 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
 		[DispId(15)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void OnCommandStateChanged();
+	}
+
+    /// <summary>
+    /// The events of EditorControl as add_/remove_ methods, one pair per event with the DispId that
+    /// _IPiEditorControlEvents_EventProvider gives it; the runtime creates that provider for the
+    /// control named by ComEventInterface.
+    /// </summary>
+    [ComEventInterface(typeof(_IPiEditorControlEvents), typeof(_IPiEditorControlEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _IPiEditorControlEvents_Event
+    {
+		[DispId(1)]
+		void add_OnFindDialogRequested(_IPiEditorControlEvents_OnFindDialogRequestedEventHandler d);
+
+		[DispId(1)]
+		void remove_OnFindDialogRequested(_IPiEditorControlEvents_OnFindDialogRequestedEventHandler d);
+
+		[DispId(6)]
+		void add_OnContextMenu(_IPiEditorControlEvents_OnContextMenuEventHandler d);
+
+		[DispId(6)]
+		void remove_OnContextMenu(_IPiEditorControlEvents_OnContextMenuEventHandler d);
+
+		[DispId(4)]
+		void add_OnFindReplaceDialogRequested(_IPiEditorControlEvents_OnFindReplaceDialogRequestedEventHandler d);
+
+		[DispId(4)]
+		void remove_OnFindReplaceDialogRequested(_IPiEditorControlEvents_OnFindReplaceDialogRequestedEventHandler d);
+
+		[DispId(2)]
+		void add_OnGoToDialogRequested(_IPiEditorControlEvents_OnGoToDialogRequestedEventHandler d);
+
+		[DispId(2)]
+		void remove_OnGoToDialogRequested(_IPiEditorControlEvents_OnGoToDialogRequestedEventHandler d);
+
+		[DispId(5)]
+		void add_OnMarginClicked(_IPiEditorControlEvents_OnMarginClickedEventHandler d);
+
+		[DispId(5)]
+		void remove_OnMarginClicked(_IPiEditorControlEvents_OnMarginClickedEventHandler d);
+
+		[DispId(10)]
+		void add_OnPrint(_IPiEditorControlEvents_OnPrintEventHandler d);
+
+		[DispId(10)]
+		void remove_OnPrint(_IPiEditorControlEvents_OnPrintEventHandler d);
+
+		[DispId(11)]
+		void add_OnPrintPreview(_IPiEditorControlEvents_OnPrintPreviewEventHandler d);
+
+		[DispId(11)]
+		void remove_OnPrintPreview(_IPiEditorControlEvents_OnPrintPreviewEventHandler d);
+
+		[DispId(7)]
+		void add_OnCaretPosChanged(_IPiEditorControlEvents_OnCaretPosChangedEventHandler d);
+
+		[DispId(7)]
+		void remove_OnCaretPosChanged(_IPiEditorControlEvents_OnCaretPosChangedEventHandler d);
+
+		[DispId(9)]
+		void add_OnModified(_IPiEditorControlEvents_OnModifiedEventHandler d);
+
+		[DispId(9)]
+		void remove_OnModified(_IPiEditorControlEvents_OnModifiedEventHandler d);
+
+		[DispId(-2147418111)]
+		void add_OnSetFocus(_IPiEditorControlEvents_OnSetFocusEventHandler d);
+
+		[DispId(-2147418111)]
+		void remove_OnSetFocus(_IPiEditorControlEvents_OnSetFocusEventHandler d);
+
+		[DispId(-2147418110)]
+		void add_OnKillFocus(_IPiEditorControlEvents_OnKillFocusEventHandler d);
+
+		[DispId(-2147418110)]
+		void remove_OnKillFocus(_IPiEditorControlEvents_OnKillFocusEventHandler d);
+
+		[DispId(3)]
+		void add_OnHelpRequired(_IPiEditorControlEvents_OnHelpRequiredEventHandler d);
+
+		[DispId(3)]
+		void remove_OnHelpRequired(_IPiEditorControlEvents_OnHelpRequiredEventHandler d);
+
+		[DispId(8)]
+		void add_OnKeywordHelpRequired(_IPiEditorControlEvents_OnKeywordHelpRequiredEventHandler d);
+
+		[DispId(8)]
+		void remove_OnKeywordHelpRequired(_IPiEditorControlEvents_OnKeywordHelpRequiredEventHandler d);
+
+		[DispId(-600)]
+		void add_OnDoubleClick(_IPiEditorControlEvents_OnDoubleClickEventHandler d);
+
+		[DispId(-600)]
+		void remove_OnDoubleClick(_IPiEditorControlEvents_OnDoubleClickEventHandler d);
+
+		[DispId(12)]
+		void add_OnCommandStateChanged(_IPiEditorControlEvents_OnCommandStateChangedEventHandler d);
+
+		[DispId(12)]
+		void remove_OnCommandStateChanged(_IPiEditorControlEvents_OnCommandStateChangedEventHandler d);
 	}
 
     #region _IPiEditorControlEvents Delegates

@@ -6,6 +6,10 @@ namespace torneTec.CmnDSEditorControlAutomationLib3 {
     using stdole;
 
 
+    [ComImport, Guid("8607F324-AA69-4B9B-B776-F996295C28FB"), CoClass(typeof(BookmarksClass))]
+    public interface Bookmarks : IPiBookmarks {
+    }
+
     /// <summary>
     /// COM class wrapper with no managed body: every member is an InternalCall forwarded by the
     /// runtime to the COM object through the interface it implements, so the DispId values must
@@ -38,6 +42,10 @@ namespace torneTec.CmnDSEditorControlAutomationLib3 {
         /// </summary>
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool IsPresent([In] int Line);
+    }
+
+    [ComImport, Guid("AC0732C7-58A9-4A49-86FA-27A0BE227B77"), CoClass(typeof(EditorControlClass))]
+    public interface EditorControl : IPiEditorControl, _IPiEditorControlEvents_Event {
     }
 
     /// <summary>
@@ -148,6 +156,70 @@ namespace torneTec.CmnDSEditorControlAutomationLib3 {
         /// </summary>
         [DispId(0x15), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ConvertEOLs([In] torneTec.PythonIDE.Automation.EndOfLineMode EOLMode);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
+        public virtual extern void add_OnFindDialogRequested(_IPiEditorControlEvents_OnFindDialogRequestedEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
+        public virtual extern void remove_OnFindDialogRequested(_IPiEditorControlEvents_OnFindDialogRequestedEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
+        public virtual extern void add_OnContextMenu(_IPiEditorControlEvents_OnContextMenuEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
+        public virtual extern void remove_OnContextMenu(_IPiEditorControlEvents_OnContextMenuEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)]
+        public virtual extern void add_OnFindReplaceDialogRequested(_IPiEditorControlEvents_OnFindReplaceDialogRequestedEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)]
+        public virtual extern void remove_OnFindReplaceDialogRequested(_IPiEditorControlEvents_OnFindReplaceDialogRequestedEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
+        public virtual extern void add_OnGoToDialogRequested(_IPiEditorControlEvents_OnGoToDialogRequestedEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
+        public virtual extern void remove_OnGoToDialogRequested(_IPiEditorControlEvents_OnGoToDialogRequestedEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
+        public virtual extern void add_OnMarginClicked(_IPiEditorControlEvents_OnMarginClickedEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
+        public virtual extern void remove_OnMarginClicked(_IPiEditorControlEvents_OnMarginClickedEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(10)]
+        public virtual extern void add_OnPrint(_IPiEditorControlEvents_OnPrintEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(10)]
+        public virtual extern void remove_OnPrint(_IPiEditorControlEvents_OnPrintEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(11)]
+        public virtual extern void add_OnPrintPreview(_IPiEditorControlEvents_OnPrintPreviewEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(11)]
+        public virtual extern void remove_OnPrintPreview(_IPiEditorControlEvents_OnPrintPreviewEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]
+        public virtual extern void add_OnCaretPosChanged(_IPiEditorControlEvents_OnCaretPosChangedEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]
+        public virtual extern void remove_OnCaretPosChanged(_IPiEditorControlEvents_OnCaretPosChangedEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(9)]
+        public virtual extern void add_OnModified(_IPiEditorControlEvents_OnModifiedEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(9)]
+        public virtual extern void remove_OnModified(_IPiEditorControlEvents_OnModifiedEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-2147418111)]
+        public virtual extern void add_OnSetFocus(_IPiEditorControlEvents_OnSetFocusEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-2147418111)]
+        public virtual extern void remove_OnSetFocus(_IPiEditorControlEvents_OnSetFocusEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-2147418110)]
+        public virtual extern void add_OnKillFocus(_IPiEditorControlEvents_OnKillFocusEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-2147418110)]
+        public virtual extern void remove_OnKillFocus(_IPiEditorControlEvents_OnKillFocusEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)]
+        public virtual extern void add_OnHelpRequired(_IPiEditorControlEvents_OnHelpRequiredEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)]
+        public virtual extern void remove_OnHelpRequired(_IPiEditorControlEvents_OnHelpRequiredEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(8)]
+        public virtual extern void add_OnKeywordHelpRequired(_IPiEditorControlEvents_OnKeywordHelpRequiredEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(8)]
+        public virtual extern void remove_OnKeywordHelpRequired(_IPiEditorControlEvents_OnKeywordHelpRequiredEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-600)]
+        public virtual extern void add_OnDoubleClick(_IPiEditorControlEvents_OnDoubleClickEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-600)]
+        public virtual extern void remove_OnDoubleClick(_IPiEditorControlEvents_OnDoubleClickEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(12)]
+        public virtual extern void add_OnCommandStateChanged(_IPiEditorControlEvents_OnCommandStateChangedEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(12)]
+        public virtual extern void remove_OnCommandStateChanged(_IPiEditorControlEvents_OnCommandStateChangedEventHandler d);
+    }
+
+    [ComImport, Guid("219403C5-B2E7-4D02-A1F9-ED831D6F0CF0"), CoClass(typeof(EditorPropertiesClass))]
+    public interface EditorProperties : IPiEditorProperties {
     }
 
     /// <summary>
