@@ -36,11 +36,6 @@ namespace torneTec.CmnDSEditorControlAutomationLib3.Tests
 
             events.remove_OnMarginClicked(handler);
             Assert.Empty(control.Sinks);
-            foreach (var sink in control.Sinks)
-            {
-                sink.OnMarginClicked(1, 1, MarginType.MarginType_Lines);
-            }
-            Assert.Single(calls);
         }
 
         [Fact]
