@@ -1,6 +1,8 @@
-// Handles the editor control's events in .NET. The control is stood in by EditorControlStandIn,
-// and this program does what the runtime does for `new EditorControl()` on a host where the
-// control is registered: it makes the event provider that _IPiEditorControlEvents_Event names.
+// Runs the editor control and its parts through the library's wrapper classes, then handles the
+// control's events in .NET. The control is stood in by EditorControlStandIn, and this program does
+// what the runtime does for `new EditorControl()` on a host where the control is registered: it
+// wraps the control as EditorControlClass, and makes the event provider that
+// _IPiEditorControlEvents_Event names.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -14,6 +16,7 @@ namespace EditorControlExample
     {
         public static void Main()
         {
+            RunParts();
             var control = new EditorControlStandIn();
             var providerType = typeof(_IPiEditorControlEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
             var events = (_IPiEditorControlEvents_Event)Activator.CreateInstance(providerType, control);
@@ -47,6 +50,46 @@ namespace EditorControlExample
 
             ((IDisposable)events).Dispose();
             Console.WriteLine("disposed: {0} sinks advised", control.Sinks.Count);
+        }
+
+        static void RunParts()
+        {
+            var editor = EditorControlStandIn.Wrap<EditorControlClass>(new EditorControlStandIn());
+            editor.set_FullText("import os\n\ndef main():\n    print(os.name)\n\nmain()\n");
+            Console.WriteLine("{0} lines; line 4: {1}", editor.get_LineCount(), editor.GetLineText(4));
+
+            var selection = EditorControlStandIn.Wrap<SelectionClass>(editor.Find("print"));
+            Console.WriteLine("found \"{0}\" at row {1}, column {2}", selection.Text, selection.RowStart, selection.ColumnStart);
+            selection.MakeUppercase();
+            Console.WriteLine("uppercased: {0}", editor.get_CurrentLine());
+            editor.GoToLine(1);
+            selection.Comment();
+            Console.WriteLine("commented: {0}", editor.GetLineText(1));
+
+            var bookmarks = EditorControlStandIn.Wrap<BookmarksClass>(editor.get_Bookmarks());
+            bookmarks.Add(6);
+            bookmarks.Next();
+            Console.WriteLine("bookmark on line 6; Next moves the caret to line {0}", editor.get_CurrentLineIndex());
+
+            var foldmarks = EditorControlStandIn.Wrap<FoldmarksClass>(editor.get_Foldmarks());
+            foldmarks.Fold(3);
+            Console.WriteLine("line 3 starts a fold: {0}; folded: {1}", foldmarks.IsPresent(3), foldmarks.IsFolded(3));
+
+            var zoom = EditorControlStandIn.Wrap<ZoomClass>(editor.get_Zoom());
+            zoom.In();
+            Console.WriteLine("zoom factor: {0}", zoom.Factor);
+
+            var properties = EditorControlStandIn.Wrap<EditorPropertiesClass>(editor.get_Properties());
+            var rightEdge = EditorControlStandIn.Wrap<RightEdgeClass>(properties.get_RightEdge());
+            properties.set_TabWidth(2);
+            rightEdge.Column = 79;
+            Console.WriteLine("tab width: {0}; right edge at column {1}", properties.get_TabWidth(), rightEdge.Column);
+
+            var styles = EditorControlStandIn.Wrap<EditorTokenStylesClass>(properties.get_TokenStyles());
+            for (int i = 1; i <= styles.Count; i++)
+            {
+                Console.WriteLine("token style {0}: {1}", i, EditorControlStandIn.Wrap<EditorTokenStyleClass>(styles.Item(i)).Name);
+            }
         }
 
         static void Raise(EditorControlStandIn control, string call, Func<_IPiEditorControlEvents, bool> raise)
