@@ -29,8 +29,8 @@ namespace torneTec.CmnDSEditorControlAutomationLib3.Tests
 
             editor.GoToLine(2);
             Assert.Equal("def main():", editor.get_CurrentLine());
-            Assert.NotNull(editor.Find("main"));
-            Assert.Equal(2, editor.get_CurrentLineIndex());
+            var found = EditorControlStandIn.Wrap<SelectionClass>(editor.Find("main"));
+            Assert.Equal(15, found.SelectionStart);
             Assert.Same(editor.get_Selection(), editor.FindNext());
             Assert.Equal(4, editor.get_CurrentLineIndex());
             Assert.Null(editor.FindNext());
@@ -39,7 +39,8 @@ namespace torneTec.CmnDSEditorControlAutomationLib3.Tests
             Assert.Equal(2, editor.get_CurrentLineIndex());
 
             Assert.Null(editor.Find("missing", 1));
-            Assert.Equal(2, editor.get_CurrentLineIndex());
+            Assert.Equal("main", found.Text);
+            Assert.Equal(15, found.SelectionStart);
 
             editor.set_IsReadOnly(true);
             editor.set_CodePage(65001);
