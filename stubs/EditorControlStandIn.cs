@@ -281,7 +281,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3.Stubs
 
         private int ColumnOf(int offset)
         {
-            return offset - LineStarts()[RowOf(offset) - 1] + 1;
+            return offset - LineStarts().Last(start => start <= offset) + 1;
         }
 
         /// <summary>
@@ -499,7 +499,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3.Stubs
             /// </summary>
             private void EditEachLine(Func<string, string> edit)
             {
-                string[] parts = Regex.Split(Text, "(\r\n|\r|\n)");
+                string[] parts = Regex.Split(Text, "(" + LineEnd + ")");
                 for (int i = 0; i < parts.Length; i += 2)
                 {
                     parts[i] = edit(parts[i]);
@@ -611,7 +611,8 @@ namespace torneTec.CmnDSEditorControlAutomationLib3.Stubs
 
             public void CollapseAll()
             {
-                for (int line = 1; line <= m_Control.get_LineCount(); line++)
+                int count = m_Control.get_LineCount();
+                for (int line = 1; line <= count; line++)
                 {
                     Fold(line);
                 }
