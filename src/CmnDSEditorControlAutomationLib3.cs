@@ -574,15 +574,15 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
 		/// <summary>
 		/// x and y are passed as ints exactly as the control supplies them.
 		/// </summary>
-		[DispId(2)]
+		[DispId(6)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		bool OnContextMenu([In] int x, [In] int y);
 
-		[DispId(3)]
+		[DispId(4)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		bool OnFindReplaceDialogRequested();
 
-		[DispId(4)]
+		[DispId(2)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		bool OnGoToDialogRequested();
 
@@ -593,15 +593,15 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		bool OnMarginClicked([In] int Row, [In] int Column, [In] MarginType Type);
 
-		[DispId(6)]
+		[DispId(10)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		bool OnPrint();
 
-		[DispId(7)]
+		[DispId(11)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		bool OnPrintPreview();
 
-		[DispId(8)]
+		[DispId(7)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		bool OnCaretPosChanged([In] int Row, [In] int Column);
 
@@ -612,33 +612,33 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void OnModified([In] bool Modified);
 
-		[DispId(10)]
+		[DispId(-2147418111)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void OnSetFocus();
 
-		[DispId(11)]
+		[DispId(-2147418110)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void OnKillFocus();
 
 		/// <summary>
 		/// uiType is an unsigned value from the control, passed through unchanged.
 		/// </summary>
-		[DispId(12)]
+		[DispId(3)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void OnHelpRequired([In] uint uiType);
 
 		/// <summary>
 		/// The keyword arrives as a BStr and is marshalled to a managed string.
 		/// </summary>
-		[DispId(13)]
+		[DispId(8)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void OnKeywordHelpRequired([In, MarshalAs(UnmanagedType.BStr)] string Keyword);
 
-		[DispId(14)]
+		[DispId(-600)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void OnDoubleClick([In] int Modifiers, [In] int Row, [In] int Column);
 
-		[DispId(15)]
+		[DispId(12)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void OnCommandStateChanged();
 	}

@@ -48,6 +48,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3.Tests
                     }
                 }
             }
+
+            // The control raises each event by the DispId of its source interface method, so it
+            // must be the DispId that the event's add_ and remove_ methods carry.
+            foreach (var method in typeof(_IPiEditorControlEvents).GetMethods())
+            {
+                Assert.True(DispIdOf(method) == DispIdOf(typeof(_IPiEditorControlEvents_Event).GetMethod("add_" + method.Name)), method.Name);
+            }
         }
     }
 }
