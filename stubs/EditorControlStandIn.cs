@@ -484,8 +484,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3.Stubs
                 Text = Text.Replace("\t", Spaces);
             }
 
+            /// <summary>
+            /// Turns runs of TabWidth spaces into tabs in the indent of each line that the
+            /// selection touches.
+            /// </summary>
             public void TabifyLeadingSpaces()
             {
+                m_Control.Select(RowStart, 1, RowEnd, 0);
                 EditEachLine(line => Regex.Replace(line, "^[ \t]+", indent => indent.Value.Replace(Spaces, "\t")));
             }
 
@@ -591,7 +596,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3.Stubs
         }
 
         /// <summary>
-        /// A line starts a fold where the next non-blank line is indented deeper. The folded ones
+        /// A non-blank line starts a fold where the next non-blank line is indented deeper. The folded ones
         /// are marked.
         /// </summary>
         private sealed class FoldmarksStandIn : IPiFoldmarks
@@ -635,7 +640,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3.Stubs
             {
                 string[] lines = m_Control.Lines();
                 string next = lines.Skip(Line).FirstOrDefault(line => line.Trim().Length > 0);
-                return next != null && Indent(next) > Indent(lines[Line - 1]);
+                return next != null && lines[Line - 1].Trim().Length > 0 && Indent(next) > Indent(lines[Line - 1]);
             }
 
             public bool IsFolded(int Line)

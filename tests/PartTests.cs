@@ -78,12 +78,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3.Tests
             Assert.Equal("z", editor.get_FullText());
 
             editor.SelectAll();
-            selection.Text = "        a\n    b";
+            selection.Text = "x =    1\n        a\n    b";
+            editor.Select(1, 4);
             selection.TabifyLeadingSpaces();
-            Assert.Equal("\t\ta\n\tb", selection.Text);
+            Assert.Equal("x =    1\n\t\ta\n\tb", selection.Text);
             selection.Untabify();
             selection.Tabify();
-            Assert.Equal("\t\ta\n\tb", editor.get_FullText());
+            Assert.Equal("x =\t1\n\t\ta\n\tb", editor.get_FullText());
         }
 
         [Fact]
@@ -120,6 +121,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3.Tests
             Assert.True(foldmarks.IsPresent(1));
             Assert.False(foldmarks.IsPresent(2));
             Assert.True(foldmarks.IsPresent(4));
+            Assert.False(foldmarks.IsPresent(5));
 
             foldmarks.Fold(1);
             foldmarks.Fold(2);
