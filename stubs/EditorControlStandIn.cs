@@ -451,13 +451,11 @@ namespace torneTec.CmnDSEditorControlAutomationLib3.Stubs
             /// </summary>
             public void Comment()
             {
-                m_Control.Select(RowStart, 1, RowEnd, 0);
                 EditEachLine(line => "#" + line);
             }
 
             public void Uncomment()
             {
-                m_Control.Select(RowStart, 1, RowEnd, 0);
                 EditEachLine(line => line.StartsWith("#") ? line.Substring(1) : line);
             }
 
@@ -490,7 +488,6 @@ namespace torneTec.CmnDSEditorControlAutomationLib3.Stubs
             /// </summary>
             public void TabifyLeadingSpaces()
             {
-                m_Control.Select(RowStart, 1, RowEnd, 0);
                 EditEachLine(line => Regex.Replace(line, "^[ \t]+", indent => indent.Value.Replace(Spaces, "\t")));
             }
 
@@ -500,10 +497,11 @@ namespace torneTec.CmnDSEditorControlAutomationLib3.Stubs
             }
 
             /// <summary>
-            /// Edits each line of the selected text, keeping the line ends.
+            /// Selects every line that the selection touches and edits each, keeping the line ends.
             /// </summary>
             private void EditEachLine(Func<string, string> edit)
             {
+                m_Control.Select(RowStart, 1, RowEnd, 0);
                 string[] parts = Regex.Split(Text, "(" + LineEnd + ")");
                 for (int i = 0; i < parts.Length; i += 2)
                 {
@@ -596,8 +594,8 @@ namespace torneTec.CmnDSEditorControlAutomationLib3.Stubs
         }
 
         /// <summary>
-        /// A non-blank line starts a fold where the next non-blank line is indented deeper. The folded ones
-        /// are marked.
+        /// A non-blank line starts a fold where the next non-blank line is indented deeper. The
+        /// folded ones are marked.
         /// </summary>
         private sealed class FoldmarksStandIn : IPiFoldmarks
         {
