@@ -53,63 +53,39 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
         /// </summary>
         public bool OnFindDialogRequested()
         {
-            bool flag = m_OnFindDialogRequestedDelegate != null;
-            bool result;
-            if (flag)
+            if (m_OnFindDialogRequestedDelegate != null)
             {
-                result = m_OnFindDialogRequestedDelegate();
+                return m_OnFindDialogRequestedDelegate();
             }
-            else
-            {
-                // With no handler, false is what lets the editor's default handling apply.
-                result = false;
-            }
-            return result;
+            // With no handler, false is what lets the editor's default handling apply.
+            return false;
         }
 
         public bool OnContextMenu(int x, int y)
         {
-            bool flag = m_OnContextMenuDelegate != null;
-            bool result;
-            if (flag)
+            if (m_OnContextMenuDelegate != null)
             {
-                result = m_OnContextMenuDelegate(x, y);
+                return m_OnContextMenuDelegate(x, y);
             }
-            else
-            {
-                result = false;
-            }
-            return result;
+            return false;
         }
 
         public bool OnFindReplaceDialogRequested()
         {
-            bool flag = m_OnFindReplaceDialogRequestedDelegate != null;
-            bool result;
-            if (flag)
+            if (m_OnFindReplaceDialogRequestedDelegate != null)
             {
-                result = m_OnFindReplaceDialogRequestedDelegate();
+                return m_OnFindReplaceDialogRequestedDelegate();
             }
-            else
-            {
-                result = false;
-            }
-            return result;
+            return false;
         }
 
         public bool OnGoToDialogRequested()
         {
-            bool flag = m_OnGoToDialogRequestedDelegate != null;
-            bool result;
-            if (flag)
+            if (m_OnGoToDialogRequestedDelegate != null)
             {
-                result = m_OnGoToDialogRequestedDelegate();
+                return m_OnGoToDialogRequestedDelegate();
             }
-            else
-            {
-                result = false;
-            }
-            return result;
+            return false;
         }
 
         /// <summary>
@@ -117,47 +93,29 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
         /// </summary>
         public bool OnMarginClicked(int line, int modifiers, MarginType margin)
         {
-            bool flag = m_OnMarginClickedDelegate != null;
-            bool result;
-            if (flag)
+            if (m_OnMarginClickedDelegate != null)
             {
-                result = m_OnMarginClickedDelegate(line, modifiers, margin);
+                return m_OnMarginClickedDelegate(line, modifiers, margin);
             }
-            else
-            {
-                result = false;
-            }
-            return result;
+            return false;
         }
 
         public bool OnPrint()
         {
-            bool flag = m_OnPrintDelegate != null;
-            bool result;
-            if (flag)
+            if (m_OnPrintDelegate != null)
             {
-                result = m_OnPrintDelegate();
+                return m_OnPrintDelegate();
             }
-            else
-            {
-                result = false;
-            }
-            return result;
+            return false;
         }
 
         public bool OnPrintPreview()
         {
-            bool flag = m_OnPrintPreviewDelegate != null;
-            bool result;
-            if (flag)
+            if (m_OnPrintPreviewDelegate != null)
             {
-                result = m_OnPrintPreviewDelegate();
+                return m_OnPrintPreviewDelegate();
             }
-            else
-            {
-                result = false;
-            }
-            return result;
+            return false;
         }
 
         /// <summary>
@@ -166,17 +124,11 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
         /// </summary>
         public bool OnCaretPosChanged(int line, int column)
         {
-            bool flag = m_OnCaretPosChangedDelegate != null;
-            bool result;
-            if (flag)
+            if (m_OnCaretPosChangedDelegate != null)
             {
-                result = m_OnCaretPosChangedDelegate(line, column);
+                return m_OnCaretPosChangedDelegate(line, column);
             }
-            else
-            {
-                result = false;
-            }
-            return result;
+            return false;
         }
 
         /// <summary>
@@ -185,8 +137,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
         /// </summary>
         public void OnModified(bool modified)
         {
-            bool flag = m_OnModifiedDelegate != null;
-            if (flag)
+            if (m_OnModifiedDelegate != null)
             {
                 m_OnModifiedDelegate(modified);
             }
@@ -194,8 +145,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
 
         public void OnSetFocus()
         {
-            bool flag = m_OnSetFocusDelegate != null;
-            if (flag)
+            if (m_OnSetFocusDelegate != null)
             {
                 m_OnSetFocusDelegate();
             }
@@ -203,8 +153,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
 
         public void OnKillFocus()
         {
-            bool flag = m_OnKillFocusDelegate != null;
-            if (flag)
+            if (m_OnKillFocusDelegate != null)
             {
                 m_OnKillFocusDelegate();
             }
@@ -212,8 +161,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
 
         public void OnHelpRequired(uint helpId)
         {
-            bool flag = m_OnHelpRequiredDelegate != null;
-            if (flag)
+            if (m_OnHelpRequiredDelegate != null)
             {
                 m_OnHelpRequiredDelegate(helpId);
             }
@@ -225,8 +173,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
         /// </summary>
         public void OnKeywordHelpRequired(string keyword)
         {
-            bool flag = m_OnKeywordHelpRequiredDelegate != null;
-            if (flag)
+            if (m_OnKeywordHelpRequiredDelegate != null)
             {
                 m_OnKeywordHelpRequiredDelegate(keyword);
             }
@@ -237,8 +184,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
         /// </summary>
         public void OnDoubleClick(int line, int position, int modifiers)
         {
-            bool flag = m_OnDoubleClickDelegate != null;
-            if (flag)
+            if (m_OnDoubleClickDelegate != null)
             {
                 m_OnDoubleClickDelegate(line, position, modifiers);
             }
@@ -246,8 +192,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
 
         public void OnCommandStateChanged()
         {
-            bool flag = m_OnCommandStateChangedDelegate != null;
-            if (flag)
+            if (m_OnCommandStateChangedDelegate != null)
             {
                 m_OnCommandStateChangedDelegate();
             }
