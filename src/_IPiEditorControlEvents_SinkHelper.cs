@@ -89,13 +89,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
         }
 
         /// <summary>
-        /// Line, modifiers and margin go to the handler unchanged. Nothing here checks their range.
+        /// Row, column and margin type go to the handler unchanged. Nothing here checks their range.
         /// </summary>
-        public bool OnMarginClicked(int line, int modifiers, MarginType margin)
+        public bool OnMarginClicked(int row, int column, MarginType type)
         {
             if (m_OnMarginClickedDelegate != null)
             {
-                return m_OnMarginClickedDelegate(line, modifiers, margin);
+                return m_OnMarginClickedDelegate(row, column, type);
             }
             return false;
         }
@@ -180,13 +180,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
         }
 
         /// <summary>
-        /// Line, position and modifiers are forwarded without change or validation.
+        /// Modifiers, row and column are forwarded without change or validation.
         /// </summary>
-        public void OnDoubleClick(int line, int position, int modifiers)
+        public void OnDoubleClick(int modifiers, int row, int column)
         {
             if (m_OnDoubleClickDelegate != null)
             {
-                m_OnDoubleClickDelegate(line, position, modifiers);
+                m_OnDoubleClickDelegate(modifiers, row, column);
             }
         }
 
