@@ -40,7 +40,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
             // FindConnectionPoint looks up the connection point by this interface ID. The bytes
             // are in the order the Guid(byte[]) constructor takes them, so they must not be
             // reordered or edited.
-            System.Guid tmp = new System.Guid(new byte[] {
+            System.Guid iid = new System.Guid(new byte[] {
                         250,
                         129,
                         155,
@@ -57,7 +57,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                         227,
                         7,
                         184});
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp, out pCP);
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref iid, out pCP);
             // If FindConnectionPoint throws, neither field is assigned and the provider stays
             // disconnected, so the next add tries Init again.
             this.m_ConnectionPoint = pCP;
@@ -91,7 +91,6 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                     this.Init();
                 }
                 sinkHelper = new _IPiEditorControlEvents_SinkHelper();
-                cookie = 0;
                 // Advise comes before the helper is listed. If Advise throws, nothing is added and
                 // the lock is still released, so every listed helper holds a cookie from a
                 // successful Advise.
@@ -125,7 +124,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
             // handler that was never added, or calling this while nothing is subscribed, does
             // nothing.
             int numElements;
-            int cookie;
+            int index;
             _IPiEditorControlEvents_SinkHelper sinkHelper;
             bool lockTaken = false;
             try
@@ -137,11 +136,9 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                     // The count is taken before RemoveAt shrinks the list. The loop always breaks
                     // right after a removal, so the count never has to be read again.
                     numElements = this.m_aEventSinkHelpers.Count;
-                    // Despite its name, cookie is the list index here; the control's own cookie is
-                    // sinkHelper.m_dwCookie.
-                    for (cookie = 0; (cookie < numElements); cookie = (cookie + 1))
+                    for (index = 0; (index < numElements); index = (index + 1))
                     {
-                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // Helpers registered for other events hold null in this field and are
                         // skipped. Delegate Equals compares target and method, so a newly created
                         // delegate for the same method and target also matches.
@@ -150,7 +147,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                         {
                             // The helper leaves the list before Unadvise. If Unadvise throws, the
                             // helper is already gone and the connection point is kept.
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // More than one element before the removal means other helpers, for
                             // any event, still use the connection point, so only this helper is
@@ -203,7 +200,6 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                     this.Init();
                 }
                 sinkHelper = new _IPiEditorControlEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 // Only m_OnContextMenuDelegate is set, so this helper matches remove_OnContextMenu
@@ -226,7 +222,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
             // Same scheme as remove_OnFindDialogRequested: only the first match is removed, and
             // the connection point is released when the list held a single helper.
             int numElements;
-            int cookie;
+            int index;
             _IPiEditorControlEvents_SinkHelper sinkHelper;
             bool lockTaken = false;
             try
@@ -235,13 +231,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     numElements = this.m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < numElements); cookie = (cookie + 1))
+                    for (index = 0; (index < numElements); index = (index + 1))
                     {
-                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_OnContextMenuDelegate != null) 
                                     && sinkHelper.m_OnContextMenuDelegate.Equals(d)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // Counts helpers of all events, not only context menu handlers.
                             if ((numElements > 1))
@@ -285,7 +281,6 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                     this.Init();
                 }
                 sinkHelper = new _IPiEditorControlEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 // Only this field is set, so remove_OnFindReplaceDialogRequested is the only
@@ -308,7 +303,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
             // Removes the first equal handler. The connection point goes only when this was the
             // last helper of any event.
             int numElements;
-            int cookie;
+            int index;
             _IPiEditorControlEvents_SinkHelper sinkHelper;
             bool lockTaken = false;
             try
@@ -317,13 +312,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     numElements = this.m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < numElements); cookie = (cookie + 1))
+                    for (index = 0; (index < numElements); index = (index + 1))
                     {
-                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_OnFindReplaceDialogRequestedDelegate != null) 
                                     && sinkHelper.m_OnFindReplaceDialogRequestedDelegate.Equals(d)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((numElements > 1))
                             {
@@ -367,7 +362,6 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                     this.Init();
                 }
                 sinkHelper = new _IPiEditorControlEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 // Only this field is set, so remove_OnGoToDialogRequested is the only remove that
@@ -390,7 +384,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
             // Removes the first equal handler and keeps the connection point while other helpers
             // remain.
             int numElements;
-            int cookie;
+            int index;
             _IPiEditorControlEvents_SinkHelper sinkHelper;
             bool lockTaken = false;
             try
@@ -399,13 +393,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     numElements = this.m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < numElements); cookie = (cookie + 1))
+                    for (index = 0; (index < numElements); index = (index + 1))
                     {
-                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_OnGoToDialogRequestedDelegate != null) 
                                     && sinkHelper.m_OnGoToDialogRequestedDelegate.Equals(d)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((numElements > 1))
                             {
@@ -447,7 +441,6 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                     this.Init();
                 }
                 sinkHelper = new _IPiEditorControlEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 // Only this field is set, so remove_OnMarginClicked is the only remove that can
@@ -470,7 +463,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
             // Removes the first equal handler and keeps the connection point while other helpers
             // remain.
             int numElements;
-            int cookie;
+            int index;
             _IPiEditorControlEvents_SinkHelper sinkHelper;
             bool lockTaken = false;
             try
@@ -479,13 +472,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     numElements = this.m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < numElements); cookie = (cookie + 1))
+                    for (index = 0; (index < numElements); index = (index + 1))
                     {
-                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_OnMarginClickedDelegate != null) 
                                     && sinkHelper.m_OnMarginClickedDelegate.Equals(d)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((numElements > 1))
                             {
@@ -527,7 +520,6 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                     this.Init();
                 }
                 sinkHelper = new _IPiEditorControlEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 // Only this field is set, so remove_OnPrint is the only remove that can find this
@@ -550,7 +542,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
             // Removes the first equal handler and keeps the connection point while other helpers
             // remain.
             int numElements;
-            int cookie;
+            int index;
             _IPiEditorControlEvents_SinkHelper sinkHelper;
             bool lockTaken = false;
             try
@@ -559,13 +551,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     numElements = this.m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < numElements); cookie = (cookie + 1))
+                    for (index = 0; (index < numElements); index = (index + 1))
                     {
-                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_OnPrintDelegate != null) 
                                     && sinkHelper.m_OnPrintDelegate.Equals(d)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((numElements > 1))
                             {
@@ -607,7 +599,6 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                     this.Init();
                 }
                 sinkHelper = new _IPiEditorControlEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 // Only this field is set, so remove_OnPrintPreview is the only remove that can
@@ -630,7 +621,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
             // Removes the first equal handler and keeps the connection point while other helpers
             // remain.
             int numElements;
-            int cookie;
+            int index;
             _IPiEditorControlEvents_SinkHelper sinkHelper;
             bool lockTaken = false;
             try
@@ -639,13 +630,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     numElements = this.m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < numElements); cookie = (cookie + 1))
+                    for (index = 0; (index < numElements); index = (index + 1))
                     {
-                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_OnPrintPreviewDelegate != null) 
                                     && sinkHelper.m_OnPrintPreviewDelegate.Equals(d)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((numElements > 1))
                             {
@@ -687,7 +678,6 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                     this.Init();
                 }
                 sinkHelper = new _IPiEditorControlEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 // Only this field is set, so remove_OnCaretPosChanged is the only remove that can
@@ -710,7 +700,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
             // Removes the first equal handler and keeps the connection point while other helpers
             // remain.
             int numElements;
-            int cookie;
+            int index;
             _IPiEditorControlEvents_SinkHelper sinkHelper;
             bool lockTaken = false;
             try
@@ -719,13 +709,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     numElements = this.m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < numElements); cookie = (cookie + 1))
+                    for (index = 0; (index < numElements); index = (index + 1))
                     {
-                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_OnCaretPosChangedDelegate != null) 
                                     && sinkHelper.m_OnCaretPosChangedDelegate.Equals(d)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((numElements > 1))
                             {
@@ -767,7 +757,6 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                     this.Init();
                 }
                 sinkHelper = new _IPiEditorControlEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 // Only this field is set, so remove_OnModified is the only remove that can find
@@ -790,7 +779,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
             // Removes the first equal handler and keeps the connection point while other helpers
             // remain.
             int numElements;
-            int cookie;
+            int index;
             _IPiEditorControlEvents_SinkHelper sinkHelper;
             bool lockTaken = false;
             try
@@ -799,13 +788,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     numElements = this.m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < numElements); cookie = (cookie + 1))
+                    for (index = 0; (index < numElements); index = (index + 1))
                     {
-                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_OnModifiedDelegate != null) 
                                     && sinkHelper.m_OnModifiedDelegate.Equals(d)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((numElements > 1))
                             {
@@ -849,7 +838,6 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                     this.Init();
                 }
                 sinkHelper = new _IPiEditorControlEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 // Only this field is set, so remove_OnSetFocus is the only remove that can find
@@ -872,7 +860,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
             // Removes the first equal handler and keeps the connection point while other helpers
             // remain.
             int numElements;
-            int cookie;
+            int index;
             _IPiEditorControlEvents_SinkHelper sinkHelper;
             bool lockTaken = false;
             try
@@ -881,13 +869,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     numElements = this.m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < numElements); cookie = (cookie + 1))
+                    for (index = 0; (index < numElements); index = (index + 1))
                     {
-                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_OnSetFocusDelegate != null) 
                                     && sinkHelper.m_OnSetFocusDelegate.Equals(d)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((numElements > 1))
                             {
@@ -931,7 +919,6 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                     this.Init();
                 }
                 sinkHelper = new _IPiEditorControlEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 // Only this field is set, so remove_OnKillFocus is the only remove that can find
@@ -954,7 +941,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
             // Removes the first equal handler and keeps the connection point while other helpers
             // remain.
             int numElements;
-            int cookie;
+            int index;
             _IPiEditorControlEvents_SinkHelper sinkHelper;
             bool lockTaken = false;
             try
@@ -963,13 +950,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     numElements = this.m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < numElements); cookie = (cookie + 1))
+                    for (index = 0; (index < numElements); index = (index + 1))
                     {
-                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_OnKillFocusDelegate != null) 
                                     && sinkHelper.m_OnKillFocusDelegate.Equals(d)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((numElements > 1))
                             {
@@ -1013,7 +1000,6 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                     this.Init();
                 }
                 sinkHelper = new _IPiEditorControlEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 // Only this field is set, so remove_OnHelpRequired is the only remove that can
@@ -1036,7 +1022,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
             // Removes the first equal handler and keeps the connection point while other helpers
             // remain.
             int numElements;
-            int cookie;
+            int index;
             _IPiEditorControlEvents_SinkHelper sinkHelper;
             bool lockTaken = false;
             try
@@ -1045,13 +1031,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     numElements = this.m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < numElements); cookie = (cookie + 1))
+                    for (index = 0; (index < numElements); index = (index + 1))
                     {
-                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_OnHelpRequiredDelegate != null) 
                                     && sinkHelper.m_OnHelpRequiredDelegate.Equals(d)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((numElements > 1))
                             {
@@ -1093,7 +1079,6 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                     this.Init();
                 }
                 sinkHelper = new _IPiEditorControlEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 // Only this field is set, so remove_OnKeywordHelpRequired is the only remove that
@@ -1116,7 +1101,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
             // Removes the first equal handler and keeps the connection point while other helpers
             // remain.
             int numElements;
-            int cookie;
+            int index;
             _IPiEditorControlEvents_SinkHelper sinkHelper;
             bool lockTaken = false;
             try
@@ -1125,13 +1110,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     numElements = this.m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < numElements); cookie = (cookie + 1))
+                    for (index = 0; (index < numElements); index = (index + 1))
                     {
-                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_OnKeywordHelpRequiredDelegate != null) 
                                     && sinkHelper.m_OnKeywordHelpRequiredDelegate.Equals(d)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((numElements > 1))
                             {
@@ -1173,7 +1158,6 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                     this.Init();
                 }
                 sinkHelper = new _IPiEditorControlEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 // Only this field is set, so remove_OnDoubleClick is the only remove that can find
@@ -1196,7 +1180,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
             // Removes the first equal handler and keeps the connection point while other helpers
             // remain.
             int numElements;
-            int cookie;
+            int index;
             _IPiEditorControlEvents_SinkHelper sinkHelper;
             bool lockTaken = false;
             try
@@ -1205,13 +1189,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     numElements = this.m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < numElements); cookie = (cookie + 1))
+                    for (index = 0; (index < numElements); index = (index + 1))
                     {
-                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_OnDoubleClickDelegate != null) 
                                     && sinkHelper.m_OnDoubleClickDelegate.Equals(d)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((numElements > 1))
                             {
@@ -1254,7 +1238,6 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                     this.Init();
                 }
                 sinkHelper = new _IPiEditorControlEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 // Only this field is set, so remove_OnCommandStateChanged is the only remove that
@@ -1277,7 +1260,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
             // Removes the first equal handler and keeps the connection point while other helpers
             // remain.
             int numElements;
-            int cookie;
+            int index;
             _IPiEditorControlEvents_SinkHelper sinkHelper;
             bool lockTaken = false;
             try
@@ -1286,13 +1269,13 @@ namespace torneTec.CmnDSEditorControlAutomationLib3
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     numElements = this.m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < numElements); cookie = (cookie + 1))
+                    for (index = 0; (index < numElements); index = (index + 1))
                     {
-                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                        sinkHelper = ((_IPiEditorControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_OnCommandStateChangedDelegate != null) 
                                     && sinkHelper.m_OnCommandStateChangedDelegate.Equals(d)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // As in every remove method, this count covers helpers of all events,
                             // so the connection point outlives any single event's handlers.
