@@ -144,11 +144,7 @@ namespace torneTec.CmnDSEditorControlAutomationLib3 {
         public virtual extern string get_FullText();
         [DispId(0x13), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         public virtual extern void set_FullText([MarshalAs(UnmanagedType.BStr), In] string FullText);
-        /// <summary>
-        /// DispId 20 is decimal and equals 0x14, so it sits in order between FullText at 0x13 and
-        /// ConvertEOLs at 0x15.
-        /// </summary>
-        [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(20)]
+        [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x14)]
         public virtual extern int get_TextLength();
         /// <summary>
         /// ConvertEOLs rewrites the line endings already in the text, while EOLMode on the
@@ -333,13 +329,9 @@ namespace torneTec.CmnDSEditorControlAutomationLib3 {
         public virtual extern int get_LineNumberMargin();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(0x6d)]
         public virtual extern void set_LineNumberMargin([In] int pVal);
-        /// <summary>
-        /// DispId 110 is decimal and equals 0x6e, between LineNumberMargin at 0x6d and
-        /// FoldingMargin at 0x6f.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(110), SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6e), SpecialName]
         public virtual extern int get_MarkerMargin();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(110)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(0x6e)]
         public virtual extern void set_MarkerMargin([In] int pVal);
         [DispId(0x6f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         public virtual extern int get_FoldingMargin();

@@ -349,7 +349,7 @@ namespace torneTec.PythonIDE.Automation {
         string get_FullText();
         [DispId(0x13)]
         void set_FullText([MarshalAs(UnmanagedType.BStr), In] string FullText);
-        [DispId(20)]
+        [DispId(0x14)]
         int get_TextLength();
         [DispId(0x15)]
         void ConvertEOLs([In] EndOfLineMode EOLMode);
@@ -437,9 +437,9 @@ namespace torneTec.PythonIDE.Automation {
         int get_LineNumberMargin();
         [DispId(0x6d)]
         void set_LineNumberMargin([In] int pVal);
-        [DispId(110)]
+        [DispId(0x6e)]
         int get_MarkerMargin();
-        [DispId(110)]
+        [DispId(0x6e)]
         void set_MarkerMargin([In] int pVal);
         [DispId(0x6f)]
         int get_FoldingMargin();
